@@ -12,16 +12,14 @@ namespace ATM_CTFR.Tests {
             return (string)AssemblyResourceLoader.ReadEncryptedString(id);
         }
 
-        // Runs action while a timer waits for the modal message box, reads its text and closes it.
-        static string ShowsMessage(Action action) {
-            string text = null;
+        // Runs action while a timer waits for an open form that found accepts, hands it to read and closes it.
+        static void WhileOpen(Func<Form, bool> found, Action<Form> read, Action action) {
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += delegate {
                 foreach (Form open in new List<Form>(Application.OpenForms.Cast<Form>())) {
-                    FieldInfo field = open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    if (field != null) {
+                    if (found(open)) {
                         timer.Stop();
-                        text = (string)field.GetValue(open);
+                        read(open);
                         open.Close();
                     }
                 }
@@ -29,6 +27,16 @@ namespace ATM_CTFR.Tests {
             timer.Start();
             action();
             timer.Dispose();
+        }
+
+        // Under Mono the modal message box keeps its text in this private field of its form.
+        static FieldInfo MessageField(Form form) {
+            return form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+        }
+
+        static string ShowsMessage(Action action) {
+            string text = null;
+            WhileOpen(open => MessageField(open) != null, open => text = (string)MessageField(open).GetValue(open), action);
             return text;
         }
 
@@ -46,18 +54,10 @@ namespace ATM_CTFR.Tests {
         public void StartOpensForm1WithItsControls() {
             Form1 opened = null;
             string[] names = null;
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += delegate {
-                opened = Application.OpenForms.OfType<Form1>().FirstOrDefault();
-                if (opened != null) {
-                    timer.Stop();
-                    names = opened.Controls.Cast<Control>().Select(c => c.Name).ToArray();
-                    opened.Close();
-                }
-            };
-            timer.Start();
-            Assembly.Load("AtmLauncher").EntryPoint.Invoke(null, null);
-            timer.Dispose();
+            WhileOpen(open => open is Form1, open => {
+                opened = (Form1)open;
+                names = opened.Controls.Cast<Control>().Select(c => c.Name).ToArray();
+            }, () => Assembly.Load("AtmLauncher").EntryPoint.Invoke(null, null));
             Assert.NotNull(opened);
             Assert.Equal(Text(482), opened.Text);
             Assert.Equal(new[] { Text(428), Text(400), Text(366), Text(312) }, names);
