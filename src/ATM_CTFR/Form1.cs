@@ -35,8 +35,7 @@ namespace ATM_CTFR {
         void depositButton_Click(object sender, EventArgs e) {
             // The upper bound is exclusive, so amounts run from 0 to 999 and a deposit can add
             // nothing.
-            int amount = new Random()
-                        .Next(0, 1000);
+            int amount = new Random().Next(0, 1000);
             saldo += amount;
             MessageBox.Show(GetResourceText(254) + amount.ToString());
             // The label keeps its initial resource text until the first deposit refreshes it.
